@@ -1,0 +1,82 @@
+using UnityEngine;
+
+public class ClickDetector : MonoBehaviour
+{
+    public LayerMask layerMask;
+
+    public bool HandleLeftClick = true;
+    public bool HandleTouchClick = true;
+
+    public string OnLeftClickMethodName = "OnLeftClick";
+    public string OnTouchClickMethodName = "OnTouchClick";
+
+    void Start()
+    {
+       
+    }
+
+    void Update()
+    {
+        GameObject clickedGameObject = null;
+
+        bool handledClick = false;
+
+        // GetMouseButtonDown is true only on the frame the left button goes down, so one press
+        // sends one message.
+        if (HandleLeftClick && Input.GetMouseButtonDown(0))
+        {
+            clickedGameObject = GetClickedGameObject();
+
+            handledClick = true;
+
+            if (clickedGameObject != null)
+            {
+                // DontRequireReceiver lets the hit object lack the named method without an error.
+                clickedGameObject.SendMessage(OnLeftClickMethodName, null, SendMessageOptions.DontRequireReceiver);
+            }
+        }
+
+        // This holds on every frame a finger stays down, so a held touch resends the message each
+        // frame.
+        if (HandleTouchClick && Input.touchCount > 0)
+        {
+            clickedGameObject = GetTouchClickedGameObject();
+
+            handledClick = true;
+
+            if (clickedGameObject != null)
+            {
+                clickedGameObject.SendMessage(OnTouchClickMethodName, null, SendMessageOptions.DontRequireReceiver);
+            }
+        }
+    }
+
+    private GameObject GetClickedGameObject()
+    {
+        Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+
+        RaycastHit hit;
+
+        if (Physics.Raycast(ray, out hit, Mathf.Infinity))
+        {
+            return hit.transform.gameObject;
+        }
+
+        return null;
+    }
+
+    private GameObject GetTouchClickedGameObject()
+    {
+        // Reads the last entry in Input.touches; with three fingers down, index 2 is used.
+        Ray ray = Camera.main.ScreenPointToRay(Input.touches[Input.touchCount - 1].position);
+
+        RaycastHit hit;
+
+        if (Physics.Raycast(ray, out hit, Mathf.Infinity))
+        {
+            return hit.transform.gameObject;
+        }
+
+        return null;
+    }
+}

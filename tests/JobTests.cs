@@ -28,7 +28,7 @@ public class JobTests
 
 	static string MakeArt()
 	{
-		string folder = Path.Combine(Path.GetTempPath(), "picture-dictionary-tests-" + Guid.NewGuid());
+		string folder = Path.Combine(AppContext.BaseDirectory, "art");
 		Directory.CreateDirectory(folder);
 		for (int n = 1; n <= 1250; n++)
 		{

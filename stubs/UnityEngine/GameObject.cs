@@ -37,14 +37,8 @@ namespace UnityEngine
 
 		public T GetComponent<T>() where T : Component
 		{
-			foreach (Component component in components)
-			{
-				if (component is T)
-				{
-					return (T)component;
-				}
-			}
-			return null;
+			T[] found = GetComponents<T>();
+			return found.Length > 0 ? found[0] : null;
 		}
 
 		public T[] GetComponents<T>() where T : Component

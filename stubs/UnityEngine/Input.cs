@@ -78,9 +78,10 @@ namespace UnityEngine
 			{
 				foreach (GameObject gameObject in Engine.objects)
 				{
-					if (gameObject.GetComponent<Camera>() != null)
+					Camera camera = gameObject.GetComponent<Camera>();
+					if (camera != null)
 					{
-						return gameObject.GetComponent<Camera>();
+						return camera;
 					}
 				}
 				return null;

@@ -86,11 +86,17 @@ public class JobTests
 		Assert.True(Program.Command(command), command);
 	}
 
-	// A click at the centre of the named object, then the sound delay.
-	static void Tap(string name, string how = "click")
+	// A click (or touch) at the centre of the named object.
+	static void Press(string name, string how = "click")
 	{
 		Vector3 position = GameObject.Find(name).transform.position;
 		Run(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2}", how, position.x, position.y));
+	}
+
+	// A press, then the sound delay.
+	static void Tap(string name, string how = "click")
+	{
+		Press(name, how);
 		Run("wait 0.4");
 	}
 
@@ -146,7 +152,7 @@ public class JobTests
 	[Fact]
 	public void WordNextAndPreviousStepOnePhotoAfterTheSound()
 	{
-		Run("click 330 180");
+		Press("ButtonWordNext");
 		Assert.Contains("Sound played by ButtonWordNext", output.ToString());
 		Run("wait 0.2");
 		Assert.Equal(0, PictureDictionary.intPhotoNo);

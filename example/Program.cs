@@ -15,7 +15,7 @@ public class Program
 		GameObject mainCamera = new GameObject("Main Camera");
 		mainCamera.transform.position = new Vector3(0, 0, -10);
 		mainCamera.AddComponent<Camera>();
-		mainCamera.AddComponent<ClickDetector>();
+		mainCamera.AddComponent<ClickDetector>().layerMask.value = -1;
 		mainCamera.AddComponent<ChangeOrientation>();
 		mainCamera.AddComponent<PictureDictionary>();
 		mainCamera.AddComponent<AdvertisementManager>();
@@ -84,7 +84,7 @@ public class Program
 		}
 		else if (words.Length == 3 && words[0] == "touch" && !float.IsNaN(values[1] + values[2]))
 		{
-			Input.Touch(new Vector2(values[1], values[2]));
+			Input.Touch(new Vector2(values[1], values[2]), TouchPhase.Began);
 			Engine.RunFrame();
 		}
 		else if (words.Length == 2 && words[0] == "wait" && values[1] >= 0)

@@ -149,6 +149,32 @@ public class JobTests
 		Assert.EndsWith("Sound played by ButtonWordNext" + Environment.NewLine, output.ToString());
 	}
 
+	class TouchCounter : MonoBehaviour
+	{
+		public int touchClicks;
+
+		void OnTouchClick()
+		{
+			touchClicks++;
+		}
+	}
+
+	[Fact]
+	public void AHeldTouchSendsOnceAndObjectsOnLayersOutsideTheMaskGetNothing()
+	{
+		GameObject button = GameObject.Find("ButtonWordNext");
+		TouchCounter counter = button.AddComponent<TouchCounter>();
+		Press("ButtonWordNext", "touch");
+		Input.Touch(new Vector2(button.transform.position.x, button.transform.position.y), TouchPhase.Stationary);
+		Engine.RunFrame();
+		Assert.Equal(1, counter.touchClicks);
+		GameObject.Find("Main Camera").GetComponent<ClickDetector>().layerMask.value = ~(1 << 8);
+		button.layer = 8;
+		Tap("ButtonWordNext", "touch");
+		Assert.Equal(1, counter.touchClicks);
+		Assert.Equal(1, PictureDictionary.intPhotoNo);
+	}
+
 	[Fact]
 	public void WordNextAndPreviousStepOnePhotoAfterTheSound()
 	{

@@ -36,9 +36,8 @@ public class ClickDetector : MonoBehaviour
             }
         }
 
-        // This holds on every frame a finger stays down, so a held touch resends the message each
-        // frame.
-        if (HandleTouchClick && Input.touchCount > 0)
+        // Only on the frame the touch begins, so a held finger sends one message.
+        if (HandleTouchClick && Input.touchCount > 0 && Input.touches[Input.touchCount - 1].phase == TouchPhase.Began)
         {
             clickedGameObject = GetTouchClickedGameObject();
 
@@ -57,7 +56,7 @@ public class ClickDetector : MonoBehaviour
 
         RaycastHit hit;
 
-        if (Physics.Raycast(ray, out hit, Mathf.Infinity))
+        if (Physics.Raycast(ray, out hit, Mathf.Infinity, layerMask))
         {
             return hit.transform.gameObject;
         }
@@ -72,7 +71,7 @@ public class ClickDetector : MonoBehaviour
 
         RaycastHit hit;
 
-        if (Physics.Raycast(ray, out hit, Mathf.Infinity))
+        if (Physics.Raycast(ray, out hit, Mathf.Infinity, layerMask))
         {
             return hit.transform.gameObject;
         }

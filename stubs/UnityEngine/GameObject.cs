@@ -17,6 +17,7 @@ namespace UnityEngine
 	{
 		public string name;
 		public Transform transform;
+		public int layer;
 
 		List<Component> components = new List<Component>();
 

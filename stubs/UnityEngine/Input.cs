@@ -3,9 +3,16 @@
 
 namespace UnityEngine
 {
+	public enum TouchPhase
+	{
+		Began,
+		Stationary
+	}
+
 	public struct Touch
 	{
 		public Vector2 position;
+		public TouchPhase phase;
 	}
 
 	public static class Input
@@ -36,13 +43,16 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// For the next frame: one finger touches that screen point, which also counts as the left
-		/// mouse button going down there, as on a phone.
+		/// For the next frame: one finger on that screen point, in that phase. A touch that begins
+		/// also counts as the left mouse button going down there, as on a phone.
 		/// </summary>
-		public static void Touch(Vector2 position)
+		public static void Touch(Vector2 position, TouchPhase phase)
 		{
-			Click(position);
-			touches = new Touch[] { new Touch { position = position } };
+			if (phase == TouchPhase.Began)
+			{
+				Click(position);
+			}
+			touches = new Touch[] { new Touch { position = position, phase = phase } };
 		}
 
 		internal static void Clear()
@@ -54,6 +64,15 @@ namespace UnityEngine
 
 	public struct LayerMask
 	{
+		/// <summary>
+		/// One bit a layer; 0, the default, is no layer, and -1 every layer.
+		/// </summary>
+		public int value;
+
+		public static implicit operator int(LayerMask mask)
+		{
+			return mask.value;
+		}
 	}
 
 	public struct Ray
@@ -108,15 +127,15 @@ namespace UnityEngine
 	public static class Physics
 	{
 		/// <summary>
-		/// The nearest box that the ray passes through within maxDistance.
+		/// The nearest box on a layer of layerMask that the ray passes through within maxDistance.
 		/// </summary>
-		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
+		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
 		{
 			hitInfo = new RaycastHit();
 			float nearest = maxDistance;
 			foreach (GameObject gameObject in Engine.objects)
 			{
-				if (gameObject.GetComponent<BoxCollider>() == null)
+				if (gameObject.GetComponent<BoxCollider>() == null || (layerMask & 1 << gameObject.layer) == 0)
 				{
 					continue;
 				}

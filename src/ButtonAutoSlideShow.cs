@@ -26,12 +26,11 @@ public class ButtonAutoSlideShow : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// No advance happens while a photo is loading, and the timer keeps running, so the first
 		// frame after loading can advance at once.
 		if (!PictureDictionary.blnLoading)
 		{
-			if (blnAutoSlideShow == flag)
+			if (blnAutoSlideShow)
 			{
 				// Advances only once more than fltTimerDuration seconds have passed since
 				// fltTimeStamp. For example, a stamp of 10.0 and a duration of 8 first fires on

@@ -19,15 +19,11 @@ public class ClickDetector : MonoBehaviour
     {
         GameObject clickedGameObject = null;
 
-        bool handledClick = false;
-
         // GetMouseButtonDown is true only on the frame the left button goes down, so one press
         // sends one message.
         if (HandleLeftClick && Input.GetMouseButtonDown(0))
         {
             clickedGameObject = GetClickedGameObject();
-
-            handledClick = true;
 
             if (clickedGameObject != null)
             {
@@ -40,8 +36,6 @@ public class ClickDetector : MonoBehaviour
         if (HandleTouchClick && Input.touchCount > 0 && Input.touches[Input.touchCount - 1].phase == TouchPhase.Began)
         {
             clickedGameObject = GetTouchClickedGameObject();
-
-            handledClick = true;
 
             if (clickedGameObject != null)
             {

@@ -21,7 +21,6 @@ public class ClickHandler : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator OnLeftClick()
 	{
-		bool flag = true;
 		// Taps are ignored while a photo loads. The check runs only when the tap begins, not after
 		// the sound delay.
 		if (!PictureDictionary.blnLoading)
@@ -33,7 +32,7 @@ public class ClickHandler : MonoBehaviour
 				ButtonAutoSlideShow.fltTimeStamp = Time.time;
 				// Turning the slideshow off keeps the current photo and reloads it. Turning it on
 				// first steps one photo forward, so the tap shows a change at once.
-				if (ButtonAutoSlideShow.blnAutoSlideShow == flag)
+				if (ButtonAutoSlideShow.blnAutoSlideShow)
 				{
 					Aus.Play();
 					// Every button plays its sound and waits fltSoundDurationWait seconds before
@@ -505,7 +504,7 @@ public class ClickHandler : MonoBehaviour
 								// Stepping back from 1 or below wraps to 1250.
 								if (PictureDictionary.intPhotoNo > 1)
 								{
-									PictureDictionary.intPhotoNo += -1;
+									PictureDictionary.intPhotoNo--;
 								}
 								else
 								{

@@ -1,12 +1,13 @@
 using System;
+using UnityEngine;
 
  /// <summary>
  /// Component whose Start sets up the shared static state. The static LoadPhotoAndWord and
  /// GetPhotoFileName then work from that state without needing a reference to the component. Every
  /// field is static, so all instances share one set of textures and names.
  /// </summary>
- [System.Serializable]
-public class PictureDictionary : UnityEngine.MonoBehaviour
+ [Serializable]
+public class PictureDictionary : MonoBehaviour
 {
 	/// <summary>
 	/// Prefix placed before the four-digit group number when a word sheet name is built.
@@ -23,23 +24,23 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 	/// Photo asset from the latest load; its bytes are decoded into txPhoto.
 	/// </summary>
 	[NonSerialized]
-	public static UnityEngine.TextAsset taPhoto;
+	public static TextAsset taPhoto;
 	/// <summary>
 	/// Single texture reused for every photo. Each load overwrites its pixels and size.
 	/// </summary>
 	[NonSerialized]
-	public static UnityEngine.Texture2D txPhoto;
+	public static Texture2D txPhoto;
 	/// <summary>
 	/// Word sheet asset from the latest sheet load. It is replaced only when the group changes.
 	/// </summary>
 	[NonSerialized]
-	public static UnityEngine.TextAsset taWord;
+	public static TextAsset taWord;
 	/// <summary>
 	/// Single texture reused for every word sheet. It holds the whole ten-line sheet, and the
 	/// material's scale and offset pick one line from it.
 	/// </summary>
 	[NonSerialized]
-	public static UnityEngine.Texture2D txWord;
+	public static Texture2D txWord;
 	/// <summary>
 	/// Result of the latest GetPhotoFileName call. It is empty when the entry number matched no
 	/// branch.
@@ -88,14 +89,14 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 		strVisibleWordFileName = string.Empty;
 		// Starting size only, since LoadImage resizes the texture to each decoded photo. This
 		// object is created once here and then reused for every photo.
-		txPhoto = ((UnityEngine.Texture2D)(new UnityEngine.Texture2D(640, 582)));
+		txPhoto = new Texture2D(640, 582);
 		// Anisotropic filtering on the photo texture, which keeps it sharper when the frame is
 		// seen at an angle.
 		txPhoto.anisoLevel = 3;
 		// Starting size only, since LoadImage resizes it to each sheet. The 0.095 scale and the
 		// tenths offsets are fractions, so any sheet height works as long as it holds ten equal
 		// bands.
-		txWord = ((UnityEngine.Texture2D)(new UnityEngine.Texture2D(700, 1000)));
+		txWord = new Texture2D(700, 1000);
 		// Same filtering as the photo, applied to the word sheet.
 		txWord.anisoLevel = 3;
 		// These names are rebuilt on each lookup and load; clearing them here drops values left
@@ -130,7 +131,7 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 		// as a texture would not be found. Resources.Load returns null when no asset of that name
 		// and type exists, as happens with the empty name returned for an unknown entry. The next
 		// line then throws NullReferenceException, and nothing after it runs.
-		taPhoto = ((UnityEngine.TextAsset)(UnityEngine.Resources.Load(GetPhotoFileName(intPhotoNo), typeof(UnityEngine.TextAsset))));
+		taPhoto = (TextAsset)Resources.Load(GetPhotoFileName(intPhotoNo), typeof(TextAsset));
 		// LoadImage decodes PNG or JPEG bytes into the existing texture. It replaces the texture's
 		// pixels and resizes it to the decoded image, so the 640 by 582 set in Start is only the
 		// starting size. Because the same texture object is reused, each call overwrites the
@@ -140,10 +141,10 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 		// named exactly "PictureFrame" with a Renderer, or Find returns null and this line throws.
 		// Reading renderer.material gives this renderer its own material instance, so other
 		// objects that shared the original material are not changed.
-		UnityEngine.GameObject.Find("PictureFrame").transform.renderer.material.mainTexture = ((UnityEngine.Texture)(txPhoto));
+		GameObject.Find("PictureFrame").transform.renderer.material.mainTexture = txPhoto;
 		strWordFileName = string.Empty;
 		// Builds the word sheet name from the entry's group of ten. The division is integer
-		// division and runs before the cast, so the float is already whole and rounding does not
+		// division and runs first, so the float is already whole and rounding does not
 		// change it. Adding 10001 gives a five-digit number, and Substring(1, 4) drops the leading
 		// 1 to leave a zero-padded, 1-based group number. For entry 23: 22 / 10 = 2, then 2 +
 		// 10001 = 10003, then "10003" becomes "0003", giving "_ml_0003". Entries 1 to 10 go to
@@ -152,7 +153,7 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 		// held exactly and prints as plain digits with no decimal point, which Substring relies
 		// on. Four digits cover group numbers up to 89999. Past that, the sum has six digits and
 		// the slice no longer matches the group.
-		strWordFileName = System.Convert.ToString((strLanguageFileCode + (UnityEngine.Mathf.Round(((float)((intPhotoNo - 1) / 10))) + 10001).ToString().Substring(1, 4)));
+		strWordFileName = strLanguageFileCode + (Mathf.Round((intPhotoNo - 1) / 10) + 10001).ToString().Substring(1, 4);
 		// Reloads the word sheet only when the entry's group differs from the sheet already shown.
 		// Moving between entries of the same group, such as 21 to 30, just shifts the offset below
 		// and skips the resource load and image decode. Start clears the visible name, and every
@@ -166,7 +167,7 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 			// Same loading rules as the photo: the sheet must be stored as raw bytes under the
 			// built name, such as "_ml_0003", in a Resources folder. A missing sheet returns null
 			// and the decode below throws.
-			taWord = ((UnityEngine.TextAsset)(UnityEngine.Resources.Load(strWordFileName, typeof(UnityEngine.TextAsset))));
+			taWord = (TextAsset)Resources.Load(strWordFileName, typeof(TextAsset));
 			// Decodes into the reused word texture, which also resizes it to the sheet image. The
 			// 700 by 1000 from Start is only the starting size. The band arithmetic below works in
 			// fractions of the sheet height, so it does not depend on the pixel size.
@@ -174,7 +175,7 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 			// Needs an active object named exactly "WordFrame" with a Renderer. The scale and
 			// offset lines below look this object up again by name, so all three lookups must find
 			// the same object.
-			UnityEngine.GameObject.Find("WordFrame").transform.renderer.material.mainTexture = ((UnityEngine.Texture)(txWord));
+			GameObject.Find("WordFrame").transform.renderer.material.mainTexture = txWord;
 		}
 		fltWordTextureOffsetValue = 0;
 		// Takes the units digit of the entry number. Adding 10000 makes any value from 0 to 89999
@@ -184,7 +185,7 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 		// ArgumentOutOfRangeException, so callers must pass a value of zero or more. The result is
 		// always a whole number from 0 to 9, so each exact float comparison below matches one
 		// branch.
-		fltWordTextureOffsetValue = global::UnityScript.Lang.UnityBuiltins.parseInt((intPhotoNo + 10000).ToString().Substring(4, 1));
+		fltWordTextureOffsetValue = UnityScript.Lang.UnityBuiltins.parseInt((intPhotoNo + 10000).ToString().Substring(4, 1));
 		// Turns the units digit d into the vertical texture offset of that entry's line on its
 		// sheet: (10 - d) / 10 for d from 1 to 9, and 0 for d = 0. Texture v runs from the bottom
 		// of the image (0) to the top (1). The first entry of a group (digit 1) therefore gets
@@ -219,11 +220,11 @@ public class PictureDictionary : UnityEngine.MonoBehaviour
 		// band is never shown, which is 5 pixels on a 1000-pixel-tall sheet. Scale and offset are
 		// set on the material, not the texture, so they are applied on every call, including calls
 		// where the sheet was not reloaded.
-		UnityEngine.GameObject.Find("WordFrame").transform.renderer.material.mainTextureScale = ((UnityEngine.Vector2)(new UnityEngine.Vector2(1, 0.095f)));
+		GameObject.Find("WordFrame").transform.renderer.material.mainTextureScale = new Vector2(1, 0.095f);
 		// Moves the one-line window to the entry's band. This runs after the texture swap above,
 		// so a new sheet and its line appear together. When the group has not changed, this is the
 		// only visible change to the word frame.
-		UnityEngine.GameObject.Find("WordFrame").transform.renderer.material.mainTextureOffset = ((UnityEngine.Vector2)(new UnityEngine.Vector2(0, fltWordTextureOffsetValue)));
+		GameObject.Find("WordFrame").transform.renderer.material.mainTextureOffset = new Vector2(0, fltWordTextureOffsetValue);
 		// Cleared only after every step above has completed. An exception on any earlier line,
 		// such as a missing resource, a missing frame object, or a negative entry number, leaves
 		// this flag as it was before the call.
